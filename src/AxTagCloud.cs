@@ -393,8 +393,7 @@ namespace AxXtremeSuiteControls
                 throw new AxHost.InvalidActiveXStateException("Add", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            XtremeSuiteControls.TagCloudTag retVal = ocx.Add(score, text);
-            return retVal;
+            return ocx.Add(score, text);
 
         }
         
@@ -442,8 +441,7 @@ namespace AxXtremeSuiteControls
                 throw new AxHost.InvalidActiveXStateException("HitTest", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            XtremeSuiteControls.TagCloudTag retVal = ocx.HitTest(x, y);
-            return retVal;
+            return ocx.HitTest(x, y);
 
         }
         

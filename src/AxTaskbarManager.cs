@@ -49,8 +49,7 @@ namespace AxXtremeSuiteControls
                 throw new AxHost.InvalidActiveXStateException("SetOverlayIcon", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool retVal = ocx.SetOverlayIcon(icon, description);
-            return retVal;
+            return ocx.SetOverlayIcon(icon, description);
 
         }
         
